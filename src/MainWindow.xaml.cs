@@ -12,6 +12,7 @@ namespace WpfApplication1
         {
             // Creates xamTabControl1 from the markup; the field is null until then.
             InitializeComponent();
+            DataContext = new ViewModelMain();
         }
     }
 }
