@@ -46,7 +46,7 @@ namespace WpfApplication1
         public TabModel(string tabname, ViewModelBase vm)
         {
             TabName = tabname;
-            ViewModel = vm; ;
+            ViewModel = vm;
         }
 
         public string TabName
@@ -58,7 +58,7 @@ namespace WpfApplication1
 
         public ViewModelBase ViewModel
         {
-            get { return _viewmodel; ; }
+            get { return _viewmodel; }
             set { _viewmodel = value; }
         }
     }
