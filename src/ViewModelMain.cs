@@ -71,12 +71,12 @@ namespace WpfApplication1
             var wvm = item as TabModel;
             // Templates are looked up on the XamTabControl that encloses the container, not on the
             // window.
-            var xaml = Infragistics.Windows.Utilities.GetAncestorFromType(container, typeof(Infragistics.Windows.Controls.XamTabControl), false) as Infragistics.Windows.Controls.XamTabControl;
+            var tabControl = Infragistics.Windows.Utilities.GetAncestorFromType(container, typeof(Infragistics.Windows.Controls.XamTabControl), false) as Infragistics.Windows.Controls.XamTabControl;
 
             // Only the exact, case-sensitive name "View1" gets the UC1 template. Every other name
             // gets the UC2 template.
-            if (wvm.TabName.Equals("View1")) return xaml.Resources["UC1ViewModel"] as System.Windows.DataTemplate;
-            else return xaml.Resources["UC2ViewModel"] as System.Windows.DataTemplate;
+            if (wvm.TabName.Equals("View1")) return tabControl.Resources["UC1ViewModel"] as System.Windows.DataTemplate;
+            else return tabControl.Resources["UC2ViewModel"] as System.Windows.DataTemplate;
         }
     }
 }
